@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class AppController : MonoBehaviour
 {
+	public static bool adMobCall, adMobShow, NoAds, isSound, isMusic;
+	public static int gamePlayed, toPlay;
+
 	/// <summary>
 	/// Static constructor runs once before first use of the class, so these defaults apply per app
 	/// run.
