@@ -6,9 +6,6 @@ namespace UnityEngine
 {
 	public class MonoBehaviour
 	{
-		public virtual void Main()
-		{
-		}
 	}
 
 	public class GameObject

@@ -30,7 +30,7 @@ public partial class AppController : MonoBehaviour
 		obj.GetComponent<AudioSource>().Play();
 	}
 
-	public override void Main()
+	public void Main()
 	{
 	}
 }
